@@ -1,8 +1,8 @@
 using GALREVAN.ContentService.Entities;
 using GALREVAN.ContentService.Entities.Enums;
-using GALREVAN.Framework.Common.ACL;
+using GALREVAN.Framework.Entities.Interfaces;
 using GALREVAN.Framework.Entities;
-using GALREVAN.Metadata.Entities;
+using GALREVAN.Framework.Entities.Metadata;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;

@@ -1,0 +1,6 @@
+namespace GALREVAN.ContentService.Entities.Enums
+{
+    public enum ArticleContentType
+    {
+    }
+}
