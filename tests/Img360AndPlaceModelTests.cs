@@ -26,11 +26,12 @@ namespace GALREVAN.ContentService.Tests
         }
 
         [Fact]
-        public void Img360PatchLeavesAnOmittedTypeNull()
+        public void Img360PatchLeavesAnOmittedTypeAndPublishFlagNull()
         {
             var patch = Body.Bind<Img360InfoPatchRequestModel>("""{"id": "6f1c2f7e-0000-4000-8000-000000000008", "name": "Hall"}""");
             Assert.Empty(Body.Errors(patch));
             Assert.Null(patch.TypeObject);
+            Assert.Null(patch.IsPublish);
             Assert.Equal((InfoTypeEnum)1, Body.Bind<Img360InfoPatchRequestModel>("""{"typeObject": 1}""").TypeObject);
         }
 

@@ -6,8 +6,8 @@ using GALREVAN.ContentService.Entities;
 namespace GALREVAN.ContentService.Apis.Models
 {
     /// <summary>
-    /// Partial-update shape: TypeObject is nullable here, unlike the base model, so an absent value
-    /// can be told apart from the enum's default.
+    /// Partial-update shape: TypeObject and IsPublish are nullable here, unlike the base model, so an
+    /// absent value can be told apart from the enum's default or false.
     /// </summary>
     public class Img360InfoPatchRequestModel
     {
@@ -29,6 +29,6 @@ namespace GALREVAN.ContentService.Apis.Models
         [MaxLength(500)]
         public string ImageUrl { get; set; }
         public List<ViewObject> ViewsObject { get; set; }
-        public bool IsPublish { get; set; }
+        public bool? IsPublish { get; set; }
     }
 }
